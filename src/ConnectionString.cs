@@ -53,7 +53,7 @@ namespace DBConnection
         /// depends on the account the process runs as.
         /// </summary>
         public string connection() {
-            return @"Data source=dbserver.example/SQLEXPRESS;Initial Catalog=chatsys;integrated security=True;";        
+            return @"Data source=dbserver.example\SQLEXPRESS;Initial Catalog=chatsys;integrated security=True;";        
         }
     }
 }

@@ -10,6 +10,7 @@ public class ChatSystemEntitesTests
     public void ConnectionNamesTheChatDatabase()
     {
         Assert.Contains("Initial Catalog=chatsys", new connection_string().connection());
+        Assert.Contains(@"Data source=dbserver.example\SQLEXPRESS;", new connection_string().connection());
     }
 
     [Fact]
